@@ -207,7 +207,7 @@ namespace ImageBatchCompress
             this.Refresh();
             Application.DoEvents();//UI界面处理消息
 
-            this.FileSavePath += "\\";
+            this.FileSavePath += Path.DirectorySeparatorChar;
             //线程安全的计数器
             int ifinish = 0;//完成的图片数
 
