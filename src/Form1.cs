@@ -183,11 +183,11 @@ namespace ImageBatchCompress
             {
                 // Extensions are matched case-insensitively. BMP is accepted as input but is not
                 // offered as an output format.
-                if (eachone.Name.EndsWith(".jpg", StringComparison.OrdinalIgnoreCase)
-                    || eachone.Name.EndsWith(".png", StringComparison.OrdinalIgnoreCase)
-                    || eachone.Name.EndsWith(".bmp", StringComparison.OrdinalIgnoreCase)
-                    || eachone.Name.EndsWith(".gif", StringComparison.OrdinalIgnoreCase)
-                    || eachone.Name.EndsWith(".jpeg", StringComparison.OrdinalIgnoreCase)
+                if (eachone.ParsingName.EndsWith(".jpg", StringComparison.OrdinalIgnoreCase)
+                    || eachone.ParsingName.EndsWith(".png", StringComparison.OrdinalIgnoreCase)
+                    || eachone.ParsingName.EndsWith(".bmp", StringComparison.OrdinalIgnoreCase)
+                    || eachone.ParsingName.EndsWith(".gif", StringComparison.OrdinalIgnoreCase)
+                    || eachone.ParsingName.EndsWith(".jpeg", StringComparison.OrdinalIgnoreCase)
                     )
                 {
                     //过滤图片
@@ -267,17 +267,17 @@ namespace ImageBatchCompress
                     // and a.png in one batch write the same file.
                     if (this.rbtpng.Checked)
                     {
-                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.Name) + ".png"
+                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".png"
                     , ImageFormat.Png);
                     }
                     if (this.rbtgif.Checked)
                     {
-                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.Name) + ".gif"
+                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".gif"
                    , ImageFormat.Gif);
                     }
                     if (this.rbtjpg.Checked)
                     {
-                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.Name) + ".jpg"
+                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".jpg"
                    , ImageFormat.Jpeg);
                     }
 
