@@ -109,7 +109,7 @@ namespace ImageBatchCompress
             {
                 this.toolStripProgressBar1.Visible = false;
                 this.tooltxtper.Visible = false;
-                this.lbmsg.Text = "完成压缩！";
+                this.lbmsg.Text = ifail > 0 ? "完成压缩！其中" + ifail + "张图片压缩失败" : "完成压缩！";
                 this.btnStartCompress.Enabled = true;
                 this.btnStartCompress.Text = "开始批量压缩";
             }
@@ -119,6 +119,10 @@ namespace ImageBatchCompress
         /// Replaced at each start. setFilish uses its Count as the total.
         /// </summary>
         private List<ShellObject> imgtoComp;
+        /// <summary>
+        /// The images of the current run that could not be compressed.
+        /// </summary>
+        private int ifail;
         /// <summary>
         /// 开始批量压缩
         /// </summary>
@@ -216,6 +220,7 @@ namespace ImageBatchCompress
             // Clears the values left from a previous run.
             this.toolStripProgressBar1.Value = 0;
             this.tooltxtper.Text = "";
+            this.ifail = 0;
 
             ParallelOptions po = new ParallelOptions();
             // At most 15 images are loaded and resized at the same time.
@@ -228,62 +233,71 @@ namespace ImageBatchCompress
                 #region 并发压缩
                 Parallel.ForEach(imgtoComp, po, o =>
                 {
-                    //将图片加载进内存
-                    Image imgOriginal;
-                    imgOriginal = Image.FromFile(o.ParsingName);
+                    try
+                    {
+                        //将图片加载进内存
+                        Image imgOriginal;
+                        imgOriginal = Image.FromFile(o.ParsingName);
 
-                    int newW = 0;
-                    int newH = 0;
-                    //——判断如何使用
-                    if (this.rbtper.Checked)
-                    {
-                        int per = int.Parse(this.txtper.Text);
-                        // For example, 1920x1080 at 50 gives 960x540. Integer division drops any
-                        // remainder.
-                        newW = imgOriginal.Width * per / 100;
-                        newH = imgOriginal.Height * per / 100;
-                    }
-                    // The radio buttons share one panel, so only one of these branches applies.
-                    if (this.rbtheight.Checked)
-                    {
-                        //先算高度
-                        newH = int.Parse(this.txtheight.Text);
-                        // Width follows the source aspect ratio. For example, height 300 on a
-                        // 1200x800 image gives width 450. Multiplying before dividing keeps
-                        // precision.
-                        newW = newH * imgOriginal.Width / imgOriginal.Height;
-                    }
-                    if (this.rbtwidth.Checked)
-                    {
-                        //先算宽度
-                        newW = int.Parse(this.txtwidth.Text);
-                        // For example, width 600 on a 1200x800 image gives height 400.
-                        newH = newW * imgOriginal.Height / imgOriginal.Width;
-                    }
+                        int newW = 0;
+                        int newH = 0;
+                        //——判断如何使用
+                        if (this.rbtper.Checked)
+                        {
+                            int per = int.Parse(this.txtper.Text);
+                            // For example, 1920x1080 at 50 gives 960x540. Integer division drops any
+                            // remainder.
+                            newW = imgOriginal.Width * per / 100;
+                            newH = imgOriginal.Height * per / 100;
+                        }
+                        // The radio buttons share one panel, so only one of these branches applies.
+                        if (this.rbtheight.Checked)
+                        {
+                            //先算高度
+                            newH = int.Parse(this.txtheight.Text);
+                            // Width follows the source aspect ratio. For example, height 300 on a
+                            // 1200x800 image gives width 450. Multiplying before dividing keeps
+                            // precision.
+                            newW = newH * imgOriginal.Width / imgOriginal.Height;
+                        }
+                        if (this.rbtwidth.Checked)
+                        {
+                            //先算宽度
+                            newW = int.Parse(this.txtwidth.Text);
+                            // For example, width 600 on a 1200x800 image gives height 400.
+                            newH = newW * imgOriginal.Height / imgOriginal.Width;
+                        }
 
-                    //压缩
-                    Image newImg = ImgCompress.GetImageThumb(imgOriginal, newW, newH);
-                    // The output keeps the source base name and takes the new extension. So a.jpg
-                    // and a.png in one batch write the same file.
-                    if (this.rbtpng.Checked)
-                    {
-                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".png"
-                    , ImageFormat.Png);
-                    }
-                    if (this.rbtgif.Checked)
-                    {
-                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".gif"
-                   , ImageFormat.Gif);
-                    }
-                    if (this.rbtjpg.Checked)
-                    {
-                        newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".jpg"
-                   , ImageFormat.Jpeg);
-                    }
+                        //压缩
+                        Image newImg = ImgCompress.GetImageThumb(imgOriginal, newW, newH);
+                        // The output keeps the source base name and takes the new extension. So a.jpg
+                        // and a.png in one batch write the same file.
+                        if (this.rbtpng.Checked)
+                        {
+                            newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".png"
+                        , ImageFormat.Png);
+                        }
+                        if (this.rbtgif.Checked)
+                        {
+                            newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".gif"
+                       , ImageFormat.Gif);
+                        }
+                        if (this.rbtjpg.Checked)
+                        {
+                            newImg.Save(this.FileSavePath + Path.GetFileNameWithoutExtension(o.ParsingName) + ".jpg"
+                       , ImageFormat.Jpeg);
+                        }
 
-                    //资源释放
-                    imgOriginal.Dispose();
-                    newImg.Dispose();
+                        //资源释放
+                        imgOriginal.Dispose();
+                        newImg.Dispose();
+                    }
+                    catch (Exception)
+                    {
+                        // A file that can't be read, resized or saved is counted as failed, and
+                        // the batch goes on with the others.
+                        Interlocked.Increment(ref ifail);
+                    }
 
                     //线程安全的计数器
                     Interlocked.Increment(ref ifinish);

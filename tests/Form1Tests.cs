@@ -179,13 +179,15 @@ namespace ImageBatchCompress.Tests
         [Theory]
         [InlineData("rbtwidth", "txtwidth", "600", "rbtjpg", ".jpg", 600, 400)]
         [InlineData("rbtheight", "txtheight", "300", "rbtgif", ".gif", 450, 300)]
-        public void MaximumWidthOrHeightKeepsTheRatioOfTheTickedImagesInTheChosenFormat(
+        public void MaximumWidthOrHeightKeepsTheRatioOfTheTickedImagesInTheChosenFormatAndSkipsAnUnreadableOne(
             string mode, string field, string value, string format, string extension, int width, int height)
         {
             Image("a.png", 1200, 800, ImageFormat.Png);
             Image("b.png", 1200, 800, ImageFormat.Png);
+            File.WriteAllText(Path.Combine(source, "c.jpg"), "not an image");
             OpenSource();
             FileList.Items[0].Checked = true;
+            FileList.Items[2].Checked = true;
             ChooseTarget();
             Get<KryptonRadioButton>(format).Checked = true;
             Get<KryptonRadioButton>(mode).Checked = true;
@@ -200,6 +202,7 @@ namespace ImageBatchCompress.Tests
                 Assert.Equal(new Size(width, height), image.Size);
                 Assert.Equal(extension == ".jpg" ? ImageFormat.Jpeg.Guid : ImageFormat.Gif.Guid, image.RawFormat.Guid);
             }
+            Assert.Equal("完成压缩！其中1张图片压缩失败", Get<Label>("lbmsg").Text);
         }
 
         [Fact]
