@@ -302,7 +302,11 @@ namespace ImageBatchCompress
                     //线程安全的计数器
                     Interlocked.Increment(ref ifinish);
                     //输出进度
-                    this.Invoke(this.mysetFinish, ifinish);
+                    // Once the window is closed, the rest of the batch reports no progress.
+                    if (!this.IsDisposed)
+                    {
+                        this.Invoke(this.mysetFinish, ifinish);
+                    }
                 });
                 #endregion
 
