@@ -34,7 +34,7 @@ namespace ImageBatchCompress
             this.explorerBrowser1.SelectionChanged += new EventHandler(explorerBrowser1_SelectionChanged);
 
             // Created once so worker threads can pass progress to the UI thread through Invoke.
-            mysetFinish = new SetFinishCallBack(setFilish);
+            mysetFinish = new SetFinishCallBack(setFinish);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace ImageBatchCompress
         public delegate void SetFinishCallBack(int ifinish);
         public SetFinishCallBack mysetFinish;
 
-        void setFilish(int ifinish)
+        void setFinish(int ifinish)
         {
             // Integer percentage of images finished, e.g. 3 of 8 gives 300 / 8 = 37. The click
             // handler returns early on an empty list, so Count is never zero here.
@@ -116,7 +116,7 @@ namespace ImageBatchCompress
         }
 
         /// <summary>
-        /// Replaced at each start. setFilish uses its Count as the total.
+        /// Replaced at each start. setFinish uses its Count as the total.
         /// </summary>
         private List<ShellObject> imgtoComp;
         /// <summary>
