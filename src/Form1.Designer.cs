@@ -48,7 +48,7 @@ namespace ImageBatchCompress
             this.kryptonPanel1 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.rbtjpg = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
             this.rbtpng = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
-            this.lbSavaPath = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.lbSavePath = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.lbmsg = new System.Windows.Forms.Label();
             this.btnStartCompress = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.kryptonLabel5 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -143,7 +143,7 @@ namespace ImageBatchCompress
             this.kryptonSplitContainer1.Panel1.Controls.Add(this.cbxAll);
             this.kryptonSplitContainer1.Panel1.Controls.Add(this.kryptonPanel2);
             this.kryptonSplitContainer1.Panel1.Controls.Add(this.kryptonPanel1);
-            this.kryptonSplitContainer1.Panel1.Controls.Add(this.lbSavaPath);
+            this.kryptonSplitContainer1.Panel1.Controls.Add(this.lbSavePath);
             this.kryptonSplitContainer1.Panel1.Controls.Add(this.lbmsg);
             this.kryptonSplitContainer1.Panel1.Controls.Add(this.btnStartCompress);
             this.kryptonSplitContainer1.Panel1.Controls.Add(this.kryptonLabel5);
@@ -275,15 +275,15 @@ namespace ImageBatchCompress
             this.rbtpng.TabIndex = 4;
             this.rbtpng.Values.Text = "PNG";
             // 
-            // lbSavaPath
+            // lbSavePath
             // 
-            this.lbSavaPath.Location = new System.Drawing.Point(20, 103);
-            this.lbSavaPath.Name = "lbSavaPath";
-            this.lbSavaPath.Size = new System.Drawing.Size(6, 2);
-            this.lbSavaPath.StateNormal.LongText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.lbSavaPath.StateNormal.ShortText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.lbSavaPath.TabIndex = 10;
-            this.lbSavaPath.Values.Text = "";
+            this.lbSavePath.Location = new System.Drawing.Point(20, 103);
+            this.lbSavePath.Name = "lbSavePath";
+            this.lbSavePath.Size = new System.Drawing.Size(6, 2);
+            this.lbSavePath.StateNormal.LongText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lbSavePath.StateNormal.ShortText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lbSavePath.TabIndex = 10;
+            this.lbSavePath.Values.Text = "";
             // 
             // lbmsg
             // 
@@ -448,7 +448,7 @@ namespace ImageBatchCompress
         private System.Windows.Forms.Label lbmsg;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btnStartCompress;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
-        private ComponentFactory.Krypton.Toolkit.KryptonLabel lbSavaPath;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel lbSavePath;
         private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel2;
         private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel1;
         private Microsoft.WindowsAPICodePack.Controls.WindowsForms.ExplorerBrowser explorerBrowser1;

@@ -87,7 +87,7 @@ namespace ImageBatchCompress
             if (this.folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 this.FileSavePath = folderBrowserDialog1.SelectedPath;
-                this.lbSavaPath.Text = folderBrowserDialog1.SelectedPath;
+                this.lbSavePath.Text = folderBrowserDialog1.SelectedPath;
             }
         }
 

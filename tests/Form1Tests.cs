@@ -144,7 +144,7 @@ namespace ImageBatchCompress.Tests
         public void ChoosingTheSaveFolderShowsItsPath()
         {
             ChooseTarget();
-            Assert.Equal(target, Get<KryptonLabel>("lbSavaPath").Text);
+            Assert.Equal(target, Get<KryptonLabel>("lbSavePath").Text);
         }
 
         [Fact]
