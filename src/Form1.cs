@@ -98,9 +98,9 @@ namespace ImageBatchCompress
         {
             // Integer percentage of images finished, e.g. 3 of 8 gives 300 / 8 = 37. The click
             // handler returns early on an empty list, so Count is never zero here.
-            int stepVa = (ifinish * 100) / imgtoComp.Count;
-            this.toolStripProgressBar1.Value = stepVa;
-            this.tooltxtper.Text = stepVa + "%";
+            int percent = (ifinish * 100) / imgtoComp.Count;
+            this.toolStripProgressBar1.Value = percent;
+            this.tooltxtper.Text = percent + "%";
             Application.DoEvents();
 
             // Runs once, when the last image reports in. It hides the progress display and
