@@ -176,7 +176,7 @@ namespace ImageBatchCompress
             ShellObjectCollection allpicsInDir = this.explorerBrowser1.SelectedItems;
             // With "All" ticked, every item in the browsed folder is used, not just the checked
             // ones.
-            if (this.cbxAll.Checked == true)
+            if (this.cbxAll.Checked)
             {
                 allpicsInDir = this.explorerBrowser1.Items;
             }
@@ -236,8 +236,7 @@ namespace ImageBatchCompress
                     try
                     {
                         //将图片加载进内存
-                        Image imgOriginal;
-                        imgOriginal = Image.FromFile(o.ParsingName);
+                        Image imgOriginal = Image.FromFile(o.ParsingName);
 
                         int newW = 0;
                         int newH = 0;
